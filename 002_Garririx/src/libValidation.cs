@@ -176,9 +176,9 @@ namespace Garririx
 
             //Restricts all the special chaecters like "<>()#.$*^!? etc., expects - and '
 
-            System.Text.RegularExpressions.Regex reg = new System.Text.RegularExpressions.Regex(@"^[a-zA-Z0-9\b''-'']*\cC*\s*\cc*\cV*\cv*$");
-            // The character class allows letters, digits, backspace, the apostrophe and
-            // whitespace. A rejected key is blocked; otherwise Handled is left as it came in.
+            System.Text.RegularExpressions.Regex reg = new System.Text.RegularExpressions.Regex(@"^[a-zA-Z0-9\b'\-]*\cC*\s*\cc*\cV*\cv*$");
+            // The character class allows letters, digits, backspace, the apostrophe, the hyphen
+            // and whitespace. A rejected key is blocked; otherwise Handled is left as it came in.
             if (reg.IsMatch(e.KeyChar.ToString()))
             {
                 if (txt.Text.Contains(".") && "." == e.KeyChar.ToString())
@@ -206,7 +206,7 @@ namespace Garririx
 
             //Restricts all the special chaecters like "(#.$*^!? )etc., expects - and '
 
-            System.Text.RegularExpressions.Regex reg = new System.Text.RegularExpressions.Regex(@"^[a-zA-Z0-9\b''-'']*\cC*\s*\cc*\cV*\cv*$");
+            System.Text.RegularExpressions.Regex reg = new System.Text.RegularExpressions.Regex(@"^[a-zA-Z0-9\b'\-]*\cC*\s*\cc*\cV*\cv*$");
             if (reg.IsMatch(e.KeyChar.ToString()))
             {
                 if (txt.Text.Contains(".") && "." == e.KeyChar.ToString())
@@ -234,7 +234,7 @@ namespace Garririx
 
 
             //            keypress event for string without space
-            System.Text.RegularExpressions.Regex reg = new System.Text.RegularExpressions.Regex(@"^[a-zA-Z0-9\b''-'']*\cC*\s*\cc*\cV*\cv*\b*$");
+            System.Text.RegularExpressions.Regex reg = new System.Text.RegularExpressions.Regex(@"^[a-zA-Z0-9\b'\-]*\cC*\cc*\cV*\cv*\b*$");
             if (reg.IsMatch(e.KeyChar.ToString()))
             {
                 if (txt.Text.Contains(".") && "." == e.KeyChar.ToString())
@@ -319,9 +319,9 @@ namespace Garririx
 
         public static bool isNonNegativeNumeric(string strInput)
         {
-            // Allows an optional leading minus and, if there is a fraction, exactly two decimals.
-            // "-5" and "3.25" pass, and "3.5" fails.
-            string numberPatern = "^(-)?\\d+(\\.\\d\\d)?$";
+            // Allows no sign and, if there is a fraction, exactly two decimals.
+            // "5" and "3.25" pass, and "-5" and "3.5" fail.
+            string numberPatern = "^\\d+(\\.\\d\\d)?$";
             strInput = strInput.Trim();
             if (!System.Text.RegularExpressions.Regex.IsMatch(strInput, numberPatern))
                 return false;

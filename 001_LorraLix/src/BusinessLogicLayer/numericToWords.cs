@@ -8,7 +8,7 @@ namespace LorraLix.BusinessLogicLayer {
     internal class numericToWords {
 
         private static string  word = "";
-        private static string[] onedigit = { "Zero", "One", "Two", "Three", "Four", "Five", "Six", "Seven", "Eight", "Nine" };
+        private static string[] onedigit = { "", "One", "Two", "Three", "Four", "Five", "Six", "Seven", "Eight", "Nine" };
         private static string[] twodigit = { "Ten", "Twenty", "Thirty", "Fourty", "Fifty", "Sixty", "Seventy", "Eighty", "Ninety" };
         private static string[] tentotwenty = { "Ten", "Eleven", "Twelve", "Thirteen", "Fourteen", "Fifteen", "Sixteen", "Seventeen", "Eighteen", "Nineteen" };
         private static long First;
@@ -77,7 +77,7 @@ namespace LorraLix.BusinessLogicLayer {
             word="";
             word = NumericToWord(BeforeDecimal);
             if (First == 0 && Second == 0) {
-                // A zero amount yields an empty string rather than "Zero Only."
+                // A zero amount yields an empty string, since the units word for 0 is empty.
                 if (BeforeDecimal != 0) word = word + " Only."; else word = "";
             } else if (First != 0 && Second != 0) {
                 word = word + " point " + onedigit[First] + " " + onedigit[Second] + " Only.";

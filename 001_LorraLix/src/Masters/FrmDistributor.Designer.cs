@@ -239,6 +239,7 @@ namespace LorraLix.Masters
             this.txtBankAdd.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.txtBankAdd.Size = new System.Drawing.Size(166, 79);
             this.txtBankAdd.TabIndex = 16;
+            this.txtBankAdd.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtBankAdd_KeyDown);
             // 
             // txtPlace
             // 

@@ -485,15 +485,22 @@ namespace LorraLix.Masters
             }
         }
 
-        /// <summary>
-        /// Enter moves focus to the bank address box. That box has no KeyDown handler, so the chain
-        /// does not continue from it to txtTypeAcc and the user has to move on by other means.
-        /// </summary>
         private void txtBankerName_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Enter)
             {
                 txtBankAdd.Focus();
+            }
+        }
+
+        /// <summary>
+        /// txtBankAdd is multiline like txtAddress, and focus still moves on Enter here.
+        /// </summary>
+        private void txtBankAdd_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter)
+            {
+                txtTypeAcc.Focus();
             }
         }
 
