@@ -8,9 +8,10 @@ using DevComponents.DotNetBar.Controls;
 
 namespace DevComponents.DotNetBar
 {
-    /// <summary>Panel; Style's back colour, text colour and single-line border are applied when created.</summary>
+    /// <summary>Panel; Style's back and text colours are applied when created, its single-line border is drawn.</summary>
     public class PanelEx : Panel
     {
+        public PanelEx() { ResizeRedraw = true; }
         public Color CanvasColor { get; set; }
         public eDotNetBarStyle ColorSchemeStyle { get; set; }
         public PanelStyle Style { get; } = new PanelStyle();
@@ -19,16 +20,38 @@ namespace DevComponents.DotNetBar
         {
             if (Style.BackColor1.ColorSchemePart != eColorSchemePart.None) BackColor = Style.BackColor1.Value;
             if (Style.ForeColor.ColorSchemePart != eColorSchemePart.None) ForeColor = Style.ForeColor.Value;
-            if (Style.Border == eBorderType.SingleLine) BorderStyle = BorderStyle.FixedSingle;
             base.OnCreateControl();
+        }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            if (Style.Border != eBorderType.SingleLine) return;
+            var c = Style.BorderColor.Value;
+            using (var pen = new Pen(c.IsEmpty ? SystemColors.ControlDark : c)) e.Graphics.DrawRectangle(pen, 0, 0, Width - 1, Height - 1);
         }
     }
 
-    /// <summary>Button; ColorTable and Style are kept only.</summary>
+    /// <summary>Button; ColorTable and Style are kept only. It paints its own face, as the real one does:
+    /// Mono's Button leaves out a caption taller than its text area (the forms' 22px buttons with 10pt bold).</summary>
     public class ButtonX : Button
     {
+        bool pressed;
         public eButtonColor ColorTable { get; set; }
         public eDotNetBarStyle Style { get; set; }
+
+        protected override void OnMouseDown(MouseEventArgs e) { pressed = e.Button == MouseButtons.Left; Invalidate(); base.OnMouseDown(e); }
+        protected override void OnMouseUp(MouseEventArgs e) { pressed = false; Invalidate(); base.OnMouseUp(e); }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            var r = ClientRectangle;
+            ControlPaint.DrawButton(e.Graphics, r, !Enabled ? ButtonState.Inactive : pressed ? ButtonState.Pushed : ButtonState.Normal);
+            if (pressed) r.Offset(1, 1);
+            TextRenderer.DrawText(e.Graphics, Text, Font, r, Enabled ? ForeColor : SystemColors.GrayText,
+                TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine);
+            if (Focused && ShowFocusCues) ControlPaint.DrawFocusRectangle(e.Graphics, Rectangle.Inflate(ClientRectangle, -3, -3));
+        }
     }
 
     /// <summary>Label; TextAlignment sets the horizontal TextAlign, WordWrap is kept only (a Label wraps anyway).</summary>

@@ -7,10 +7,750 @@ namespace LorraLix.App_Data {
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
     public partial class BarcodeDataSet : global::System.Data.DataSet {
+        
+        private tblCompanyConfigurationDataTable tabletblCompanyConfiguration;
+        
+        private tblCustomerDataTable tabletblCustomer;
+        
+        private tblDistributorDataTable tabletblDistributor;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public BarcodeDataSet() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitClass() {
+            this.DataSetName = "BarcodeDataSet";
+            this.Prefix = "";
+            this.Namespace = "http://tempuri.org/BarcodeDataSet.xsd";
+            this.EnforceConstraints = true;
+            this.SchemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
+            this.tabletblCompanyConfiguration = new tblCompanyConfigurationDataTable();
+            base.Tables.Add(this.tabletblCompanyConfiguration);
+            this.tabletblCustomer = new tblCustomerDataTable();
+            base.Tables.Add(this.tabletblCustomer);
+            this.tabletblDistributor = new tblDistributorDataTable();
+            base.Tables.Add(this.tabletblDistributor);
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class tblCompanyConfigurationDataTable : global::System.Data.TypedTableBase<tblCompanyConfigurationRow> {
+            
+            private global::System.Data.DataColumn columnCmpTINNo;
+            
+            private global::System.Data.DataColumn columnCmpCSTNo;
+            
+            private global::System.Data.DataColumn columnCreatedBy;
+            
+            private global::System.Data.DataColumn columnCreatedDate;
+            
+            private global::System.Data.DataColumn columnModifiedBy;
+            
+            private global::System.Data.DataColumn columnModifiedDate;
+            
+            private global::System.Data.DataColumn columnStatus;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public tblCompanyConfigurationDataTable() {
+                this.TableName = "tblCompanyConfiguration";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CmpTINNoColumn {
+                get {
+                    return this.columnCmpTINNo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CmpCSTNoColumn {
+                get {
+                    return this.columnCmpCSTNo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CreatedByColumn {
+                get {
+                    return this.columnCreatedBy;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CreatedDateColumn {
+                get {
+                    return this.columnCreatedDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ModifiedByColumn {
+                get {
+                    return this.columnModifiedBy;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ModifiedDateColumn {
+                get {
+                    return this.columnModifiedDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StatusColumn {
+                get {
+                    return this.columnStatus;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                tblCompanyConfigurationDataTable cln = ((tblCompanyConfigurationDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new tblCompanyConfigurationDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnCmpTINNo = base.Columns["CmpTINNo"];
+                this.columnCmpCSTNo = base.Columns["CmpCSTNo"];
+                this.columnCreatedBy = base.Columns["CreatedBy"];
+                this.columnCreatedDate = base.Columns["CreatedDate"];
+                this.columnModifiedBy = base.Columns["ModifiedBy"];
+                this.columnModifiedDate = base.Columns["ModifiedDate"];
+                this.columnStatus = base.Columns["Status"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnCmpTINNo = new global::System.Data.DataColumn("CmpTINNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCmpTINNo);
+                this.columnCmpCSTNo = new global::System.Data.DataColumn("CmpCSTNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCmpCSTNo);
+                this.columnCreatedBy = new global::System.Data.DataColumn("CreatedBy", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCreatedBy);
+                this.columnCreatedDate = new global::System.Data.DataColumn("CreatedDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCreatedDate);
+                this.columnModifiedBy = new global::System.Data.DataColumn("ModifiedBy", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnModifiedBy);
+                this.columnModifiedDate = new global::System.Data.DataColumn("ModifiedDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnModifiedDate);
+                this.columnStatus = new global::System.Data.DataColumn("Status", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStatus);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new tblCompanyConfigurationRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(tblCompanyConfigurationRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class tblCustomerDataTable : global::System.Data.TypedTableBase<tblCustomerRow> {
+            
+            private global::System.Data.DataColumn columnCustomerId;
+            
+            private global::System.Data.DataColumn columnCustomerCode;
+            
+            private global::System.Data.DataColumn columnCustomerName;
+            
+            private global::System.Data.DataColumn columnAddress;
+            
+            private global::System.Data.DataColumn columnContactNo1;
+            
+            private global::System.Data.DataColumn columnContactNo2;
+            
+            private global::System.Data.DataColumn columnEmailId;
+            
+            private global::System.Data.DataColumn columnTIN;
+            
+            private global::System.Data.DataColumn columnCST;
+            
+            private global::System.Data.DataColumn columnCreatedBy;
+            
+            private global::System.Data.DataColumn columnCreatedDate;
+            
+            private global::System.Data.DataColumn columnModifiedBy;
+            
+            private global::System.Data.DataColumn columnModifiedDate;
+            
+            private global::System.Data.DataColumn columnStatus;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public tblCustomerDataTable() {
+                this.TableName = "tblCustomer";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CustomerIdColumn {
+                get {
+                    return this.columnCustomerId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CustomerCodeColumn {
+                get {
+                    return this.columnCustomerCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CustomerNameColumn {
+                get {
+                    return this.columnCustomerName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AddressColumn {
+                get {
+                    return this.columnAddress;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ContactNo1Column {
+                get {
+                    return this.columnContactNo1;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ContactNo2Column {
+                get {
+                    return this.columnContactNo2;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EmailIdColumn {
+                get {
+                    return this.columnEmailId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TINColumn {
+                get {
+                    return this.columnTIN;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CSTColumn {
+                get {
+                    return this.columnCST;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CreatedByColumn {
+                get {
+                    return this.columnCreatedBy;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CreatedDateColumn {
+                get {
+                    return this.columnCreatedDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ModifiedByColumn {
+                get {
+                    return this.columnModifiedBy;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ModifiedDateColumn {
+                get {
+                    return this.columnModifiedDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StatusColumn {
+                get {
+                    return this.columnStatus;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                tblCustomerDataTable cln = ((tblCustomerDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new tblCustomerDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnCustomerId = base.Columns["CustomerId"];
+                this.columnCustomerCode = base.Columns["CustomerCode"];
+                this.columnCustomerName = base.Columns["CustomerName"];
+                this.columnAddress = base.Columns["Address"];
+                this.columnContactNo1 = base.Columns["ContactNo1"];
+                this.columnContactNo2 = base.Columns["ContactNo2"];
+                this.columnEmailId = base.Columns["EmailId"];
+                this.columnTIN = base.Columns["TIN"];
+                this.columnCST = base.Columns["CST"];
+                this.columnCreatedBy = base.Columns["CreatedBy"];
+                this.columnCreatedDate = base.Columns["CreatedDate"];
+                this.columnModifiedBy = base.Columns["ModifiedBy"];
+                this.columnModifiedDate = base.Columns["ModifiedDate"];
+                this.columnStatus = base.Columns["Status"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnCustomerId = new global::System.Data.DataColumn("CustomerId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCustomerId);
+                this.columnCustomerCode = new global::System.Data.DataColumn("CustomerCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCustomerCode);
+                this.columnCustomerName = new global::System.Data.DataColumn("CustomerName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCustomerName);
+                this.columnAddress = new global::System.Data.DataColumn("Address", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAddress);
+                this.columnContactNo1 = new global::System.Data.DataColumn("ContactNo1", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnContactNo1);
+                this.columnContactNo2 = new global::System.Data.DataColumn("ContactNo2", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnContactNo2);
+                this.columnEmailId = new global::System.Data.DataColumn("EmailId", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEmailId);
+                this.columnTIN = new global::System.Data.DataColumn("TIN", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTIN);
+                this.columnCST = new global::System.Data.DataColumn("CST", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCST);
+                this.columnCreatedBy = new global::System.Data.DataColumn("CreatedBy", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCreatedBy);
+                this.columnCreatedDate = new global::System.Data.DataColumn("CreatedDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCreatedDate);
+                this.columnModifiedBy = new global::System.Data.DataColumn("ModifiedBy", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnModifiedBy);
+                this.columnModifiedDate = new global::System.Data.DataColumn("ModifiedDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnModifiedDate);
+                this.columnStatus = new global::System.Data.DataColumn("Status", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStatus);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                            this.columnCustomerId}, true));
+                this.columnCustomerId.AutoIncrement = true;
+                this.columnCustomerId.AutoIncrementSeed = -1;
+                this.columnCustomerId.AutoIncrementStep = -1;
+                this.columnCustomerId.AllowDBNull = false;
+                this.columnCustomerId.ReadOnly = true;
+                this.columnCustomerId.Unique = true;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new tblCustomerRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(tblCustomerRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class tblDistributorDataTable : global::System.Data.TypedTableBase<tblDistributorRow> {
+            
+            private global::System.Data.DataColumn columnDistributorsId;
+            
+            private global::System.Data.DataColumn columnFirmName;
+            
+            private global::System.Data.DataColumn columnFirmAddress;
+            
+            private global::System.Data.DataColumn columnIsPartner;
+            
+            private global::System.Data.DataColumn columnPartnerName;
+            
+            private global::System.Data.DataColumn columnResiAddress;
+            
+            private global::System.Data.DataColumn columnContactNoOffice;
+            
+            private global::System.Data.DataColumn columnContactNoResidence;
+            
+            private global::System.Data.DataColumn columnTINNo;
+            
+            private global::System.Data.DataColumn columnCSTNo;
+            
+            private global::System.Data.DataColumn columnArea;
+            
+            private global::System.Data.DataColumn columnPreferredTransport;
+            
+            private global::System.Data.DataColumn columnModeOfVehicle;
+            
+            private global::System.Data.DataColumn columnSalesMan;
+            
+            private global::System.Data.DataColumn columnBankersName;
+            
+            private global::System.Data.DataColumn columnBankersAddress;
+            
+            private global::System.Data.DataColumn columnTypeOfAccount;
+            
+            private global::System.Data.DataColumn columnAccountNo;
+            
+            private global::System.Data.DataColumn columnDate;
+            
+            private global::System.Data.DataColumn columnPlace;
+            
+            private global::System.Data.DataColumn columnCreatedBy;
+            
+            private global::System.Data.DataColumn columnCreatedDate;
+            
+            private global::System.Data.DataColumn columnModifiedBy;
+            
+            private global::System.Data.DataColumn columnModifiedDate;
+            
+            private global::System.Data.DataColumn columnStatus;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public tblDistributorDataTable() {
+                this.TableName = "tblDistributor";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DistributorsIdColumn {
+                get {
+                    return this.columnDistributorsId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FirmNameColumn {
+                get {
+                    return this.columnFirmName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FirmAddressColumn {
+                get {
+                    return this.columnFirmAddress;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsPartnerColumn {
+                get {
+                    return this.columnIsPartner;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PartnerNameColumn {
+                get {
+                    return this.columnPartnerName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ResiAddressColumn {
+                get {
+                    return this.columnResiAddress;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ContactNoOfficeColumn {
+                get {
+                    return this.columnContactNoOffice;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ContactNoResidenceColumn {
+                get {
+                    return this.columnContactNoResidence;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TINNoColumn {
+                get {
+                    return this.columnTINNo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CSTNoColumn {
+                get {
+                    return this.columnCSTNo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AreaColumn {
+                get {
+                    return this.columnArea;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PreferredTransportColumn {
+                get {
+                    return this.columnPreferredTransport;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ModeOfVehicleColumn {
+                get {
+                    return this.columnModeOfVehicle;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SalesManColumn {
+                get {
+                    return this.columnSalesMan;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BankersNameColumn {
+                get {
+                    return this.columnBankersName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BankersAddressColumn {
+                get {
+                    return this.columnBankersAddress;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TypeOfAccountColumn {
+                get {
+                    return this.columnTypeOfAccount;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AccountNoColumn {
+                get {
+                    return this.columnAccountNo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DateColumn {
+                get {
+                    return this.columnDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PlaceColumn {
+                get {
+                    return this.columnPlace;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CreatedByColumn {
+                get {
+                    return this.columnCreatedBy;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CreatedDateColumn {
+                get {
+                    return this.columnCreatedDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ModifiedByColumn {
+                get {
+                    return this.columnModifiedBy;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ModifiedDateColumn {
+                get {
+                    return this.columnModifiedDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StatusColumn {
+                get {
+                    return this.columnStatus;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                tblDistributorDataTable cln = ((tblDistributorDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new tblDistributorDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnDistributorsId = base.Columns["DistributorsId"];
+                this.columnFirmName = base.Columns["FirmName"];
+                this.columnFirmAddress = base.Columns["FirmAddress"];
+                this.columnIsPartner = base.Columns["IsPartner"];
+                this.columnPartnerName = base.Columns["PartnerName"];
+                this.columnResiAddress = base.Columns["ResiAddress"];
+                this.columnContactNoOffice = base.Columns["ContactNoOffice"];
+                this.columnContactNoResidence = base.Columns["ContactNoResidence"];
+                this.columnTINNo = base.Columns["TINNo"];
+                this.columnCSTNo = base.Columns["CSTNo"];
+                this.columnArea = base.Columns["Area"];
+                this.columnPreferredTransport = base.Columns["PreferredTransport"];
+                this.columnModeOfVehicle = base.Columns["ModeOfVehicle"];
+                this.columnSalesMan = base.Columns["SalesMan"];
+                this.columnBankersName = base.Columns["BankersName"];
+                this.columnBankersAddress = base.Columns["BankersAddress"];
+                this.columnTypeOfAccount = base.Columns["TypeOfAccount"];
+                this.columnAccountNo = base.Columns["AccountNo"];
+                this.columnDate = base.Columns["Date"];
+                this.columnPlace = base.Columns["Place"];
+                this.columnCreatedBy = base.Columns["CreatedBy"];
+                this.columnCreatedDate = base.Columns["CreatedDate"];
+                this.columnModifiedBy = base.Columns["ModifiedBy"];
+                this.columnModifiedDate = base.Columns["ModifiedDate"];
+                this.columnStatus = base.Columns["Status"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnDistributorsId = new global::System.Data.DataColumn("DistributorsId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDistributorsId);
+                this.columnFirmName = new global::System.Data.DataColumn("FirmName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFirmName);
+                this.columnFirmAddress = new global::System.Data.DataColumn("FirmAddress", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFirmAddress);
+                this.columnIsPartner = new global::System.Data.DataColumn("IsPartner", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsPartner);
+                this.columnPartnerName = new global::System.Data.DataColumn("PartnerName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPartnerName);
+                this.columnResiAddress = new global::System.Data.DataColumn("ResiAddress", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnResiAddress);
+                this.columnContactNoOffice = new global::System.Data.DataColumn("ContactNoOffice", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnContactNoOffice);
+                this.columnContactNoResidence = new global::System.Data.DataColumn("ContactNoResidence", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnContactNoResidence);
+                this.columnTINNo = new global::System.Data.DataColumn("TINNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTINNo);
+                this.columnCSTNo = new global::System.Data.DataColumn("CSTNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCSTNo);
+                this.columnArea = new global::System.Data.DataColumn("Area", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnArea);
+                this.columnPreferredTransport = new global::System.Data.DataColumn("PreferredTransport", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPreferredTransport);
+                this.columnModeOfVehicle = new global::System.Data.DataColumn("ModeOfVehicle", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnModeOfVehicle);
+                this.columnSalesMan = new global::System.Data.DataColumn("SalesMan", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSalesMan);
+                this.columnBankersName = new global::System.Data.DataColumn("BankersName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBankersName);
+                this.columnBankersAddress = new global::System.Data.DataColumn("BankersAddress", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBankersAddress);
+                this.columnTypeOfAccount = new global::System.Data.DataColumn("TypeOfAccount", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTypeOfAccount);
+                this.columnAccountNo = new global::System.Data.DataColumn("AccountNo", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAccountNo);
+                this.columnDate = new global::System.Data.DataColumn("Date", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDate);
+                this.columnPlace = new global::System.Data.DataColumn("Place", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPlace);
+                this.columnCreatedBy = new global::System.Data.DataColumn("CreatedBy", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCreatedBy);
+                this.columnCreatedDate = new global::System.Data.DataColumn("CreatedDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCreatedDate);
+                this.columnModifiedBy = new global::System.Data.DataColumn("ModifiedBy", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnModifiedBy);
+                this.columnModifiedDate = new global::System.Data.DataColumn("ModifiedDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnModifiedDate);
+                this.columnStatus = new global::System.Data.DataColumn("Status", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStatus);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                            this.columnDistributorsId}, true));
+                this.columnDistributorsId.AutoIncrement = true;
+                this.columnDistributorsId.AutoIncrementSeed = -1;
+                this.columnDistributorsId.AutoIncrementStep = -1;
+                this.columnDistributorsId.AllowDBNull = false;
+                this.columnDistributorsId.ReadOnly = true;
+                this.columnDistributorsId.Unique = true;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new tblDistributorRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(tblDistributorRow);
+            }
+        }
+        
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
         public partial class tblCompanyConfigurationRow : global::System.Data.DataRow {
+            
+            private tblCompanyConfigurationDataTable tabletblCompanyConfiguration;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal tblCompanyConfigurationRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tabletblCompanyConfiguration = ((tblCompanyConfigurationDataTable)(this.Table));
+            }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCmpTINNoNull() {
