@@ -81,16 +81,22 @@ namespace LorraLix.Tests
             return Open<FrmMain>();
         }
 
-        // Types a value into a new line's cell of the purchase inward grid and ends the edit, as a
-        // user does; then the quantity.
+        // Types a value into the purchase inward grid's new line and ends the edit, as a user does;
+        // then the line's quantity.
         public static void EnterItem(Form form, string column, string value, string qty)
         {
             DataGridView grid = Get<DataGridView>(form, "dgvPurchaseInward");
-            int row = grid.Rows.Add();
+            Type(grid, grid.NewRowIndex, column, value);
+            if (qty != null) Type(grid, grid.NewRowIndex - 1, "Qty", qty);
+        }
+
+        static void Type(DataGridView grid, int row, string column, string value)
+        {
             grid.CurrentCell = grid.Rows[row].Cells[column];
-            grid.Rows[row].Cells[column].Value = value;
-            Call(form, "dgvPurchaseInward_CellEndEdit", grid, new DataGridViewCellEventArgs(grid.Columns[column].Index, row));
-            if (qty != null) grid.Rows[row].Cells["Qty"].Value = qty;
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = value;
+            grid.EndEdit();
+            Application.DoEvents();
         }
 
         public static void CloseAll()

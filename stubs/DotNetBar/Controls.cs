@@ -81,8 +81,24 @@ namespace DevComponents.DotNetBar.Controls
         public ElementStyle Border { get; } = new ElementStyle();
     }
 
-    /// <summary>DataGridView as it is.</summary>
-    public class DataGridViewX : DataGridView { }
+    /// <summary>DataGridView, with two of Mono's key and edit orders put as on .NET: CellEndEdit on the
+    /// new row is raised once the typed value has reached Rows, and Delete outside an edit goes to KeyDown
+    /// (Mono starts an edit with it).</summary>
+    public class DataGridViewX : DataGridView
+    {
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            if (keyData != Keys.Delete || IsCurrentCellInEditMode) return base.ProcessCmdKey(ref msg, keyData);
+            OnKeyDown(new KeyEventArgs(keyData));
+            return true;
+        }
+
+        protected override void OnCellEndEdit(DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex == NewRowIndex && IsHandleCreated) BeginInvoke(new System.Action(() => base.OnCellEndEdit(e)));
+            else base.OnCellEndEdit(e);
+        }
+    }
 
     /// <summary>Panel that draws its Style border and shows its Text as a caption along the top.</summary>
     public class GroupPanel : Panel

@@ -54,6 +54,7 @@ namespace LorraLix.Masters
             this.Controls.Add(this.btnSelect);
             this.Name = "FrmViewDistributor";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Load += new System.EventHandler(this.FrmViewDistributor_Load);
             this.Text = "View Distributors";
             ((System.ComponentModel.ISupportInitialize)(this.dgvDistributor)).EndInit();
             this.ResumeLayout(false);

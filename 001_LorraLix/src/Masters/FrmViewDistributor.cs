@@ -16,6 +16,14 @@ namespace LorraLix.Masters
         public FrmViewDistributor()
         {
             InitializeComponent();
+        }
+
+        /// <summary>
+        /// The list is bound once the form has its binding context, so the hidden id column stays
+        /// hidden.
+        /// </summary>
+        private void FrmViewDistributor_Load(object sender, EventArgs e)
+        {
             dgvDistributor.DataSource = daSpGetData.GetData("Distributors");
             dgvDistributor.Columns["DistributorsId"].Visible = false;
         }

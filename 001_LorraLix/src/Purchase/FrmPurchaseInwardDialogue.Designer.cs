@@ -54,6 +54,7 @@ namespace LorraLix.Purchase
             this.Controls.Add(this.btnSelect);
             this.Name = "FrmPurchaseInwardDialogue";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Load += new System.EventHandler(this.FrmPurchaseInwardDialogue_Load);
             this.Text = "View Purchase Inwards";
             ((System.ComponentModel.ISupportInitialize)(this.dgvPurchaseInward)).EndInit();
             this.ResumeLayout(false);

@@ -16,6 +16,14 @@ namespace LorraLix.Purchase
         public FrmPurchaseInwardDialogue()
         {
             InitializeComponent();
+        }
+
+        /// <summary>
+        /// The list is bound once the form has its binding context, so the hidden id column stays
+        /// hidden.
+        /// </summary>
+        private void FrmPurchaseInwardDialogue_Load(object sender, EventArgs e)
+        {
             dgvPurchaseInward.DataSource = daSpGetData.GetData("PurchaseInward");
             dgvPurchaseInward.Columns["PurchaseInwardId"].Visible = false;
         }
