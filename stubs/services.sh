@@ -2,7 +2,7 @@
 # Stand-in of SQL Server for the LorraLix project: starts and stops the private MariaDB (data in
 # <repo>/.run/mariadb, socket .run/mariadb.sock, no TCP) and the TDS stand-in (stubs/SqlServer) in front
 # of it on 127.0.0.1:${LORRALIX_TDS_PORT:-14333}. Pids and logs go to .run/.
-#   stubs/services.sh start   start both (harmless when already running); creates and loads the database
+#   stubs/services.sh start   start both (harmless when already running); creates and loads the databases
 #   stubs/services.sh stop    stop both
 #   stubs/services.sh reset   stop, delete the MariaDB data folder, start again (reloads LorraLix.sql)
 set -euo pipefail
@@ -35,17 +35,20 @@ start_mariadb() {
         sleep 0.5
     done
     root_sql -e "SELECT 1" >/dev/null || { echo "MariaDB did not start; see $RUN/mariadb.log" >&2; exit 1; }
-    root_sql -e "CREATE DATABASE IF NOT EXISTS lorralix;
-        CREATE USER IF NOT EXISTS 'lorralix'@'localhost' IDENTIFIED BY 'lorralix';
-        GRANT ALL ON lorralix.* TO 'lorralix'@'localhost';"
-    # Load the schema once: while the database has neither tables nor procedures.
-    local n
-    n=$(root_sql -N -e "SELECT (SELECT COUNT(*) FROM information_schema.TABLES WHERE TABLE_SCHEMA='lorralix')
-        + (SELECT COUNT(*) FROM information_schema.ROUTINES WHERE ROUTINE_SCHEMA='lorralix')")
-    if [ "$n" = 0 ] && [ -f "$SQL" ]; then
-        root_sql lorralix <"$SQL"
-        echo "loaded $SQL into lorralix"
-    fi
+    # The program's database, and the one the tests empty and fill (test.sh points them at it).
+    local db n
+    for db in lorralix lorralix_test; do
+        root_sql -e "CREATE DATABASE IF NOT EXISTS $db;
+            CREATE USER IF NOT EXISTS 'lorralix'@'localhost' IDENTIFIED BY 'lorralix';
+            GRANT ALL ON $db.* TO 'lorralix'@'localhost';"
+        # Load the schema once: while the database has neither tables nor procedures.
+        n=$(root_sql -N -e "SELECT (SELECT COUNT(*) FROM information_schema.TABLES WHERE TABLE_SCHEMA='$db')
+            + (SELECT COUNT(*) FROM information_schema.ROUTINES WHERE ROUTINE_SCHEMA='$db')")
+        if [ "$n" = 0 ] && [ -f "$SQL" ]; then
+            root_sql "$db" <"$SQL"
+            echo "loaded $SQL into $db"
+        fi
+    done
 }
 
 start_standin() {
