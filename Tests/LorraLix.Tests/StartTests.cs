@@ -43,22 +43,23 @@ namespace LorraLix.Tests
         public void RefusedLicences_OpenKeyForm_WithTheirMessages()
         {
             string past = DateTime.Now.AddDays(-1).ToString();
+            // Each stored lifetime, dated yesterday, and the message it gives.
             string[][] cases =
             {
-                new[] { "202", past, null },
-                new[] { "101", past, "Validity Expired. Please Contact Garririx." },
-                new[] { "0", past, "Your trail version has been expired." },
-                new[] { "1", past, "Your trail version has been expired." },
+                new[] { "202", null },
+                new[] { "101", "Validity Expired. Please Contact Garririx." },
+                new[] { "0", "Your trail version has been expired." },
+                new[] { "1", "Your trail version has been expired." },
             };
             foreach (string[] licence in cases)
             {
                 Db.Execute("DELETE FROM tblGUID");
-                StoreLicence(licence[0], licence[1]);
+                StoreLicence(licence[0], past);
 
                 Tuple<Form, List<string>> start = Start();
 
                 Assert.IsType<Key_Form>(start.Item1);
-                Assert.Equal(licence[2] == null ? new string[0] : new[] { licence[2] }, start.Item2);
+                Assert.Equal(licence[1] == null ? new string[0] : new[] { licence[1] }, start.Item2);
                 if (licence[0] == "101")
                 {
                     // The expired time-limited licence is rewritten as 202, its GUID and date unchanged.
