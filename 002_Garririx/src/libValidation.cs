@@ -32,7 +32,8 @@ namespace Garririx
             else
             {
                 // The pattern is tested against the one pressed character, so it accepts a digit
-                // or the Ctrl+C and Ctrl+V control characters.
+                // or the Ctrl+C and Ctrl+V control characters, which add nothing to the value
+                // checked below.
                 System.Text.RegularExpressions.Regex reg = new System.Text.RegularExpressions.Regex(@"^[0-9]*\cC*\cc*\cV*\cv*$");
                 if (reg.IsMatch(e.KeyChar.ToString()))
                 {
@@ -43,7 +44,7 @@ namespace Garririx
                     }
                     else
                     {
-                        decimal dtgg = Convert.ToDecimal(nxt_tx + e.KeyChar);
+                        decimal dtgg = Convert.ToDecimal(char.IsControl(e.KeyChar) ? nxt_tx : nxt_tx + e.KeyChar);
                         e.Handled = false;
                     }
 
@@ -79,7 +80,7 @@ namespace Garririx
                         // The key is added to the end of the current text. The new value must stay
                         // below limit: with limit 100, "9" then '9' gives 99 and is accepted, and
                         // "10" then '0' gives 100 and is rejected.
-                        decimal dtgg = Convert.ToDecimal(nxt_tx + e.KeyChar);
+                        decimal dtgg = Convert.ToDecimal(char.IsControl(e.KeyChar) ? nxt_tx : nxt_tx + e.KeyChar);
                         if (dtgg >= limit)
                             e.Handled = true;
                         else
@@ -116,7 +117,7 @@ namespace Garririx
                     }
                     else
                     {
-                        decimal dtgg = Convert.ToDecimal(nxt_tx + e.KeyChar);
+                        decimal dtgg = Convert.ToDecimal(char.IsControl(e.KeyChar) ? nxt_tx : nxt_tx + e.KeyChar);
                         e.Handled = false;
                     }
                 }
@@ -445,9 +446,10 @@ namespace Garririx
             if (val.Length > 1 && (Convert.ToDecimal(val[1])) != 0)
             {
 
-                // Each fraction digit is read out on its own. Example: 12.34 gives Float 34, First
-                // 3, Second 4, and the result "Twelve and Three Four Only."
-                Float = Convert.ToInt64(val[1]);
+                // The first two fraction digits are read out one by one. Example: 12.34 gives Float
+                // 34, First 3, Second 4, and the result "Twelve and Three Four Only."; 12.05 gives
+                // "Twelve and Zero Five Only."
+                Float = Convert.ToInt64(val[1].PadRight(2, '0').Substring(0, 2));
                 First = Float / 10;
                 Second = Float % 10;
             }
@@ -469,7 +471,7 @@ namespace Garririx
             }
             else
             {
-                rst = rst + " and " + onedigit[Second] + " Only.";
+                rst = rst + " and Zero " + onedigit[Second] + " Only.";
             }
             return rst;
         }

@@ -27,6 +27,7 @@ namespace LorraLix.Tests
             Assert.True(Refused(libValidation.AllowNumeric, "12", 'a'));
             Assert.True(Refused(libValidation.AllowNumeric, "12", '.'));
             Assert.False(Refused(libValidation.AllowNumeric, "12", '\b'));
+            Assert.False(Refused(libValidation.AllowNumeric, "12", '\x16'));
         }
 
         [Fact]
@@ -37,6 +38,7 @@ namespace LorraLix.Tests
             Assert.True(Refused(f, "10", '0'));
             Assert.True(Refused(f, "9", 'a'));
             Assert.False(Refused(f, "99", '\b'));
+            Assert.False(Refused(f, "99", '\x03'));
         }
 
         [Fact]
@@ -58,6 +60,7 @@ namespace LorraLix.Tests
             Assert.False(Refused(libValidation.AllowDecimal, "1.2", '5'));
             Assert.True(Refused(libValidation.AllowDecimal, "1.2", 'a'));
             Assert.False(Refused(libValidation.AllowDecimal, "1.2", '\b'));
+            Assert.False(Refused(libValidation.AllowDecimal, "1.2", '\x16'));
         }
 
         [Fact]
@@ -160,6 +163,8 @@ namespace LorraLix.Tests
             Assert.Equal("Twenty  Only.", libValidation.NumberToWord(20));
             Assert.Equal("One Hundred  and Five Only.", libValidation.NumberToWord(105));
             Assert.Equal("Twelve and Three Four Only.", libValidation.NumberToWord(12.34m));
+            Assert.Equal("Twelve and Zero Five Only.", libValidation.NumberToWord(12.05m));
+            Assert.Equal("Twelve and Three Four Only.", libValidation.NumberToWord(12.345m));
             Assert.Equal("Two Lakhs  Fifty  Thousand   Only.", libValidation.NumberToWord(250000));
         }
     }
