@@ -13,7 +13,8 @@ namespace LorraLix
         
         //EMail Related
         public static string Email = "support@vendor-mail.example";
-        public static string Password = "<MAIL_PASSWORD>";
+        // The mail account's password is kept out of the program: App.config's MailPassword.
+        public static string Password = System.Configuration.ConfigurationManager.AppSettings["MailPassword"];
         public static string AdminMailID = "support@vendor-mail.example";
 
         //Daily Alert Time

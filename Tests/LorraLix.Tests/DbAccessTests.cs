@@ -1,12 +1,15 @@
 using System;
 using System.Data;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Threading.Tasks;
 using LorraLix.App_Code;
 using Xunit;
 
 namespace LorraLix.Tests
 {
     // DbAccess through the SQL Server stand-in: tables by mode, non-queries, scalars, positional
-    // values (DeriveParameters), and how each kind of call fails.
+    // values (DeriveParameters), calls at the same moment, and how each kind of call fails.
     public class DbAccessTests
     {
         public DbAccessTests() { Db.Reset(); }
@@ -46,18 +49,30 @@ namespace LorraLix.Tests
             Db.Vendor("V2", "Vendor Two", "");
 
             Assert.Equal(2, DbAccess.ExecuteScalar("TestVendorCount"));
-            // A result that is not an int is reported like a failure.
-            Assert.Equal(-1, DbAccess.ExecuteScalar("SPGetGUID"));
+            // A result that is not an int is reported as a failure.
+            Assert.Throws<sqlException>(() => DbAccess.ExecuteScalar("SPGetGUID"));
         }
 
         [Fact]
-        public void FailingCalls_ReturnMinusOne_OrRethrow()
+        public void TableCalls_AtTheSameMoment_EachGetTheirOwnRows()
         {
-            Assert.Equal(-1, DbAccess.ExecuteNonQuery("NoSuchProcedure"));
-            Assert.Equal(-1, DbAccess.ExecuteNonQuery("NoSuchProcedure", "mode"));
-            Assert.Equal(-1, DbAccess.ExecuteNonQuery("NoSuchProcedure", 1, 2));
-            Assert.Equal(-1, DbAccess.ExecuteScalar("NoSuchProcedure"));
+            int vendorId = Db.Vendor("V1", "Vendor One", "1 Mill Road");
 
+            Task<bool> other = Task.Run(() => Enumerable.Range(0, 30).All(i =>
+                DbAccess.ExecuteDataTable("SpDropDownDetails", "Vendor").Columns.Contains("VendorCodeName")));
+            for (int i = 0; i < 30; i++)
+                Assert.Equal("1 Mill Road", DbAccess.ExecuteDataTable("SPGetDataById", "Vendor", vendorId).Rows[0]["Address"]);
+            Assert.True(other.Result);
+        }
+
+        [Fact]
+        public void FailingCalls_Rethrow()
+        {
+            Assert.Throws<sqlException>(() => DbAccess.ExecuteNonQuery("NoSuchProcedure"));
+            Assert.Throws<sqlException>(() => DbAccess.ExecuteNonQuery("NoSuchProcedure", "mode"));
+            Assert.Throws<sqlException>(() => DbAccess.ExecuteNonQuery("NoSuchProcedure", new SqlParameter("@mode", "x")));
+            Assert.Throws<sqlException>(() => DbAccess.ExecuteNonQuery("NoSuchProcedure", 1, 2));
+            Assert.Throws<sqlException>(() => DbAccess.ExecuteScalar("NoSuchProcedure"));
             Assert.Throws<sqlException>(() => DbAccess.ExecuteNonQuery("NoSuchProcedure", "mode", 1m));
             Assert.Throws<sqlException>(() => DbAccess.ExecuteDataTable("NoSuchProcedure"));
             Exception e = Assert.Throws<Exception>(() => DbAccess.ExecuteDataTable("NoSuchProcedure", "mode"));

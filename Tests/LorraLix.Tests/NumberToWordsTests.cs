@@ -13,6 +13,8 @@ namespace LorraLix.Tests
             Assert.Equal("One Hundred  and Five Only.", numericToWords.NumberToWord(105));
             Assert.Equal("One Lakh  Twenty Three Thousand  Four Hundred and Fifty Six Only.", numericToWords.NumberToWord(123456));
             Assert.Equal("Twelve point Seven Five Only.", numericToWords.NumberToWord(12.75m));
+            Assert.Equal("Twelve point Zero Five Only.", numericToWords.NumberToWord(12.05m));
+            Assert.Equal("Twelve point Three Four Only.", numericToWords.NumberToWord(12.345m));
             Assert.Equal("", numericToWords.NumberToWord(0));
         }
     }

@@ -108,6 +108,17 @@ namespace LorraLix.Tests
         }
 
         [Fact]
+        public void ItemsByName_LockOnlyTheirOwnLine()
+        {
+            EnterItem("ItemName", "Cable", "2");
+            EnterItem("ItemName", "Plug", "3");
+
+            Assert.Equal(new object[] { "C1", "P1" }, new[] { grid.Rows[0].Cells["ItemCode"].Value, grid.Rows[1].Cells["ItemCode"].Value });
+            Assert.True(grid.Rows[1].Cells["ItemName"].ReadOnly);
+            Assert.False(grid.Rows[grid.NewRowIndex].Cells["ItemName"].ReadOnly);
+        }
+
+        [Fact]
         public void UnknownItem_RemovesItsLine_AndQtyTakesDigitsOnly()
         {
             EnterItem("ItemCode", "NO-SUCH", null);
@@ -143,6 +154,13 @@ namespace LorraLix.Tests
             Ui.Call(form, "BtnClear_Click");
             Assert.Equal(new[] { "New", "Save" }, new[] { Ui.Get<Control>(form, "lblPurchaseDisplay").Text, Ui.Get<Control>(form, "BtnSave").Text });
             Assert.Equal(1, grid.Rows.Count);
+
+            // A line taken off a new inward writes no header, neither a new one nor the one viewed.
+            Ui.Get<ComboBox>(form, "cmbVendor").SelectedIndex = 1;
+            EnterItem("BarCodeNo", "8900002", null);
+            Assert.Equal(new[] { "Do you want to delete :-Plug" }, PressDelete(0));
+            Assert.Equal(new[] { 2, 0 }, new[] { Db.Query("SELECT * FROM tblPurchaseInward").Rows.Count,
+                Db.Query("SELECT * FROM tblPurchaseInward WHERE VendorId = @p0", vendorTwo).Rows.Count });
         }
     }
 }

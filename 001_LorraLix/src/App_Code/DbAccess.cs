@@ -6,20 +6,13 @@ using LorraLix.App_Code;
 namespace LorraLix.App_Code
 {
     /// <summary>
-    /// Every member is static, and each public call opens its own connection. Error handling
-    /// differs by overload. The no-argument, mode-only, IDataParameter and object-array non-query
-    /// calls and ExecuteScalar return -1 on failure. The decimal-keyword non-query call and all
-    /// table calls rethrow with the message only.
+    /// Every member is static, and each public call opens its own connection and makes its own
+    /// command, adapter and table. A failing call rethrows with the message only: as sqlException
+    /// from the non-query calls, ExecuteScalar and the no-argument table call, as Exception from
+    /// the other table calls.
     /// </summary>
     class DbAccess
     {
-        /// <summary>
-        /// These are shared by every call, and each call replaces them, so they only ever hold the
-        /// most recent command, adapter and table.
-        /// </summary>
-        static SqlDataAdapter da = new SqlDataAdapter();
-        static SqlCommand cmd = new SqlCommand();
-
         static string connectionString = null;
 
         /// <summary>
@@ -28,12 +21,6 @@ namespace LorraLix.App_Code
         public DbAccess() // constructor
         {
         }
-
-        /// <summary>
-        /// Every table overload assigns a fresh table here before filling. A table already returned
-        /// to a caller is therefore not refilled by later calls.
-        /// </summary>
-        static DataTable dtRecord = new DataTable();
 
         /// <summary>
         ///     Functions Set connectionString 
@@ -75,16 +62,15 @@ namespace LorraLix.App_Code
             int iReturn = -1;
             try
             {
-                cmd = new SqlCommand(sQuery, con);
+                SqlCommand cmd = new SqlCommand(sQuery, con);
                 cmd.CommandType = CommandType.StoredProcedure;
-                // For a procedure that sets NOCOUNT ON this returns -1 even on success, the same
-                // value returned below when the call fails.
+                // For a procedure that sets NOCOUNT ON this returns -1 on success; a failure is
+                // rethrown below, so -1 never stands for one.
                 iReturn = cmd.ExecuteNonQuery();
             }
             catch (Exception e)
             {
-                // The error is dropped and the caller receives -1.
-                e.Message.ToString();
+                throw new sqlException(e.Message.ToString());
             }
             finally
             {
@@ -127,7 +113,7 @@ namespace LorraLix.App_Code
             if (con == null) throw new ArgumentNullException("connection");
             try
             {
-                cmd = new SqlCommand(spName, con);
+                SqlCommand cmd = new SqlCommand(spName, con);
                 cmd.CommandType = CommandType.StoredProcedure;
                 // A null sMode leaves the value null, which is not sent, so the procedure reports
                 // @mode as missing unless it declares a default. Setting SqlDbType afterwards
@@ -139,7 +125,7 @@ namespace LorraLix.App_Code
             }
             catch (Exception e)
             {
-                e.Message.ToString();
+                throw new sqlException(e.Message.ToString());
             }
             finally
             {
@@ -180,20 +166,20 @@ namespace LorraLix.App_Code
             if (con == null) throw new ArgumentNullException("connection");
             try
             {
-                cmd = new SqlCommand(spName, con);
+                SqlCommand cmd = new SqlCommand(spName, con);
                 cmd.CommandType = CommandType.StoredProcedure;
                 cmd.Parameters.AddWithValue("@mode", sMode);
                 cmd.Parameters[0].SqlDbType = SqlDbType.VarChar;
                 cmd.Parameters[0].Direction = ParameterDirection.Input;
                 cmd.Parameters.AddWithValue("@keyword", dKeyword);
-                cmd.Parameters[1].SqlDbType = SqlDbType.VarChar;
+                cmd.Parameters[1].SqlDbType = SqlDbType.Decimal;
                 cmd.Parameters[1].Direction = ParameterDirection.Input;
                 iReturn = cmd.ExecuteNonQuery();
             }
             catch (Exception e)
             {
-                // Unlike the no-argument and mode-only overloads, this one rethrows. The new
-                // exception carries only the message, not the original type or stack trace.
+                // The new exception carries only the message, not the original type or stack
+                // trace.
                 throw new sqlException(e.Message.ToString());
             }
             finally
@@ -234,10 +220,10 @@ namespace LorraLix.App_Code
             if (con == null) throw new ArgumentNullException("connection");
             try
             {
-                cmd = new SqlCommand(spName, con);
+                SqlCommand cmd = new SqlCommand(spName, con);
                 cmd.CommandType = CommandType.StoredProcedure;
-                // A null procParams array throws NullReferenceException here, which this overload
-                // turns into -1.
+                // A null procParams array throws NullReferenceException here, which reaches the
+                // caller as sqlException.
                 for (int i = 0; i < procParams.Length; i++)
                 {
                     // Each entry must be a SqlParameter, because the collection rejects other
@@ -250,7 +236,7 @@ namespace LorraLix.App_Code
             }
             catch (Exception e)
             {
-                e.Message.ToString();
+                throw new sqlException(e.Message.ToString());
             }
             finally
             {
@@ -311,7 +297,7 @@ namespace LorraLix.App_Code
             try
             {
                 int iCounter = 0;
-                cmd = new SqlCommand(spName, con);
+                SqlCommand cmd = new SqlCommand(spName, con);
                 cmd.CommandType = commandType;
                 // DeriveParameters asks the server for the procedure's parameter list. That list
                 // includes @RETURN_VALUE with direction ReturnValue, which the loop below skips.
@@ -325,8 +311,8 @@ namespace LorraLix.App_Code
                         // Values are matched by position, not by name. For a procedure (@a int, @b
                         // varchar, @c int OUTPUT) the array {5, "x", 0} gives @a=5, @b="x" and
                         // @c=0. Fewer values than input parameters throws
-                        // IndexOutOfRangeException, which this overload turns into -1. Extra
-                        // values are ignored.
+                        // IndexOutOfRangeException, which reaches the caller as sqlException.
+                        // Extra values are ignored.
                         parameter.Value = parameterValues[iCounter];
                         iCounter = iCounter + 1;
                     }
@@ -335,7 +321,7 @@ namespace LorraLix.App_Code
             }
             catch (Exception e)
             {
-                string sReturn = e.Message.ToString();
+                throw new sqlException(e.Message.ToString());
             }
             finally
             {
@@ -469,16 +455,16 @@ namespace LorraLix.App_Code
             int iReturn = -1;
             try
             {
-                cmd = new SqlCommand(sQuery, con);
+                SqlCommand cmd = new SqlCommand(sQuery, con);
                 cmd.CommandType = CommandType.StoredProcedure;
                 // The result is unboxed, so it must be an int. No row (null), DBNull, or a bigint
-                // or decimal result throws, and the catch turns that into -1, the same value
-                // reported for any other failure.
+                // or decimal result throws, and the caller gets that as sqlException like any
+                // other failure.
                 iReturn = (int)cmd.ExecuteScalar();
             }
             catch (Exception e)
             {
-                e.Message.ToString();
+                throw new sqlException(e.Message.ToString());
             }
             finally
             {
@@ -514,7 +500,7 @@ namespace LorraLix.App_Code
         static DataTable ExecuteDataTable(SqlConnection con, string SPName)
         {
             if (con == null) throw new ArgumentNullException("connection");
-            dtRecord = new DataTable();
+            DataTable dtRecord = new DataTable();
             try
             {
 
@@ -522,7 +508,7 @@ namespace LorraLix.App_Code
                 // The adapter's command stays CommandType.Text, so SPName runs as a batch. A bare
                 // procedure name works as the first statement of the batch, and so does a full
                 // query string.
-                da = new SqlDataAdapter(SPName, con);
+                SqlDataAdapter da = new SqlDataAdapter(SPName, con);
                 da.Fill(dtRecord);
             }
             catch (Exception e)
@@ -570,10 +556,10 @@ namespace LorraLix.App_Code
         static DataTable ExecuteDataTable(SqlConnection con, string spName, string sMode)
         {
             if (con == null) throw new ArgumentNullException("connection");
-            dtRecord = new DataTable();
+            DataTable dtRecord = new DataTable();
             try
             {
-                da = new SqlDataAdapter(spName, con);
+                SqlDataAdapter da = new SqlDataAdapter(spName, con);
                 da.SelectCommand.CommandType = CommandType.StoredProcedure;
                 // A null sMode is not sent, as in the non-query mode overload.
                 da.SelectCommand.Parameters.AddWithValue("@mode", sMode);
@@ -621,10 +607,10 @@ namespace LorraLix.App_Code
         static DataTable ExecuteDynamicQuery(SqlConnection con, string spName, string sQuery)
         {
             if (con == null) throw new ArgumentNullException("connection");
-            dtRecord = new DataTable();
+            DataTable dtRecord = new DataTable();
             try
             {
-                da = new SqlDataAdapter(spName, con);
+                SqlDataAdapter da = new SqlDataAdapter(spName, con);
                 da.SelectCommand.CommandType = CommandType.StoredProcedure;
                 // sQuery goes to the procedure as the value of @SQL and is not checked for null. A
                 // null value is not sent.
@@ -698,10 +684,10 @@ namespace LorraLix.App_Code
         {
             if (con == null) throw new ArgumentNullException("connection");
 
-            dtRecord = new DataTable();
+            DataTable dtRecord = new DataTable();
             try
             {
-                da = new SqlDataAdapter(spName, con);
+                SqlDataAdapter da = new SqlDataAdapter(spName, con);
                 da.SelectCommand.CommandType = CommandType.StoredProcedure;
                 da.SelectCommand.Parameters.AddWithValue("@mode", sMode);
                 da.SelectCommand.Parameters[0].SqlDbType = SqlDbType.VarChar;
@@ -756,10 +742,10 @@ namespace LorraLix.App_Code
         {
             if (con == null) throw new ArgumentNullException("connection");
 
-            dtRecord = new DataTable();
+            DataTable dtRecord = new DataTable();
             try
             {
-                da = new SqlDataAdapter(spName, con);
+                SqlDataAdapter da = new SqlDataAdapter(spName, con);
                 da.SelectCommand.CommandType = CommandType.StoredProcedure;
                 da.SelectCommand.Parameters.AddWithValue("@mode", sMode);
                 da.SelectCommand.Parameters[0].SqlDbType = SqlDbType.VarChar;
@@ -808,10 +794,10 @@ namespace LorraLix.App_Code
         public static DataTable ExecuteDataTable(SqlConnection con, string spName, params IDataParameter[] procParams)
         {
             if (con == null) throw new ArgumentNullException("connection");
-            dtRecord = new DataTable();
+            DataTable dtRecord = new DataTable();
             try
             {
-                da = new SqlDataAdapter(spName, con);
+                SqlDataAdapter da = new SqlDataAdapter(spName, con);
                 da.SelectCommand.CommandType = CommandType.StoredProcedure;
                 // A null procParams array throws here and reaches the caller as a plain Exception.
                 for (int i = 0; i < procParams.Length; i++)
@@ -876,11 +862,11 @@ namespace LorraLix.App_Code
         static DataTable ExecuteDataTable(SqlConnection con, CommandType commandType, string spName, object[] parameterValues)
         {
             if (con == null) throw new ArgumentNullException("connection");
-            dtRecord = new DataTable();
+            DataTable dtRecord = new DataTable();
             try
             {
                 int iCounter = 0;
-                cmd = new SqlCommand(spName, con);
+                SqlCommand cmd = new SqlCommand(spName, con);
                 cmd.CommandType = commandType;
                 SqlCommandBuilder.DeriveParameters(cmd);
                 foreach (SqlParameter parameter in cmd.Parameters)
@@ -896,7 +882,7 @@ namespace LorraLix.App_Code
                 }
                 // The adapter reuses the command that already holds the derived parameters and
                 // their values.
-                da = new SqlDataAdapter(cmd);
+                SqlDataAdapter da = new SqlDataAdapter(cmd);
                 da.Fill(dtRecord);
             }
             catch (Exception e)

@@ -68,9 +68,9 @@ namespace LorraLix.BusinessLogicLayer {
             First = 0;
             Second = 0;
             if (No1.Length > 1 && System.Convert.ToDecimal(No1[1]) != 0) {
-                // The fraction is spoken digit by digit, so 12.75 gives Twelve point Seven Five
-                // Only.
-                Float = System.Convert.ToInt64(No1[1]);
+                // The fraction's first two digits are spoken one by one, so 12.75 gives Twelve
+                // point Seven Five Only and 12.05 Twelve point Zero Five Only.
+                Float = System.Convert.ToInt64(No1[1].PadRight(2, '0').Substring(0, 2));
                 First = Float / 10;
                 Second = Float % 10;
             }
@@ -84,7 +84,7 @@ namespace LorraLix.BusinessLogicLayer {
             } else if (First != 0 && Second == 0) {
                 word = word + " point " + onedigit[First] + " Only.";
             } else {
-                word = word + " point " + onedigit[Second] + " Only.";
+                word = word + " point Zero " + onedigit[Second] + " Only.";
             }
             return word;
         }

@@ -120,8 +120,9 @@ namespace LorraLix.Purchase
                             dgvPurchaseInward.CurrentRow.Cells["Id"].Value = "-"+dgvPurchaseInward.CurrentRow.Cells["Id"].Value;
                             dgvPurchaseInward.Rows.Remove(dgvPurchaseInward.CurrentRow);
                             // Re-saves the header under the current receipt id after the row is
-                            // taken off the grid.
-                            dcPurchaseId = Convert.ToDecimal(daSpPurchaseInward.Fill(iPurchaseInwardId, null, dtpPurchaseInward.Value, Convert.ToInt32(cmbVendor.SelectedValue), iEmployeeId));
+                            // taken off the grid, only while a saved receipt is loaded.
+                            if (BtnSave.Text == "Update")
+                                dcPurchaseId = Convert.ToDecimal(daSpPurchaseInward.Fill(iPurchaseInwardId, null, dtpPurchaseInward.Value, Convert.ToInt32(cmbVendor.SelectedValue), iEmployeeId));
                             // Serial numbers are renumbered so they stay 1..n after the row is
                             // removed.
                             ReArrangeSNo();
@@ -213,7 +214,7 @@ namespace LorraLix.Purchase
                     // pass.
                     if (dgvPurchaseInward.Rows[j].Cells["ItemCode"].Value != "" && dgvPurchaseInward.Rows[j].Cells["ItemCode"].Value != null)
                     {
-                        if (dgvPurchaseInward.Rows[j].Cells["Qty"].Value == "")
+                        if (Convert.ToString(dgvPurchaseInward.Rows[j].Cells["Qty"].Value) == "")
                         {
                             lblMessage1.Text = "Enter Qty";
                             return false;
@@ -248,7 +249,7 @@ namespace LorraLix.Purchase
                 if (dgvPurchaseInward.Rows.Count != 0)
                 {
                     // The header is written first with id 0, and its returned id keys every detail
-                    // line; a result below 1 skips all lines but the form is still cleared.
+                    // line; a result below 1 skips all lines and keeps the form as it is.
                     dcPurchaseId = Convert.ToDecimal(daSpPurchaseInward.Fill(0, null, dtpPurchaseInward.Value, Convert.ToInt32(cmbVendor.SelectedValue), iEmployeeId));
                     if (dcPurchaseId >= 1)
                     {
@@ -288,9 +289,10 @@ namespace LorraLix.Purchase
                                 }
                             }
                         }
+                        Clear();
+                        lblMessage1.Text = "Record Saved Successfully.";
                     }
-                    Clear();
-                    lblMessage1.Text = "Record Saved Successfully.";
+                    else lblMessage1.Text = "Record not saved.";
                 }
                 else
                 {
@@ -376,9 +378,10 @@ namespace LorraLix.Purchase
                                 }
                             }
                         }
+                        Clear();
+                        lblMessage1.Text = "Record updated successfully.";
                     }
-                    Clear();
-                    lblMessage1.Text = "Record updated successfully.";
+                    else lblMessage1.Text = "Record not updated.";
                 }
             }
 
@@ -517,8 +520,8 @@ namespace LorraLix.Purchase
                             dgvPurchaseInward.Rows[getrowindex].Cells["BarCodeNo"].Value = DR[0]["BarCodeNo"].ToString();
                             dgvPurchaseInward.Rows[getrowindex].Cells["ItemCode"].Tag = DR[0]["ItemId"].ToString();
                             dgvPurchaseInward.Rows[getrowindex].Cells["ItemName"].Value = DR[0]["ItemName"].ToString();
-                            iRow = dgvPurchaseInward.Rows.Count;
-                            // Locks the lookup columns on the last row once an item has been
+                            iRow = getrowindex + 1;
+                            // Locks the lookup columns on the edited row once an item has been
                             // resolved, so only the quantity can still change.
                             dgvPurchaseInward.Rows[iRow - 1].Cells["ItemName"].ReadOnly = true;
                             dgvPurchaseInward.Rows[iRow - 1].Cells["BarCodeNo"].ReadOnly = true;
@@ -626,6 +629,7 @@ namespace LorraLix.Purchase
                     // do not appear in the Qty cell.
                     txtTemp.AutoCompleteCustomSource = new AutoCompleteStringCollection();
                     DataGridViewTextBoxEditingControl tb = (DataGridViewTextBoxEditingControl)e.Control;
+                    e.Control.KeyPress -= new KeyPressEventHandler(dataGridViewTextBox_KeyPress);
                     e.Control.KeyPress += new KeyPressEventHandler(dataGridViewTextBox_KeyPress);
                 }
             }
