@@ -3,10 +3,10 @@
 # stand-in) and runs LorraLix under Mono; without a display it runs in a virtual one (Xvfb).
 set -eo pipefail
 cd "$(dirname "$0")"
-dotnet build 001_LorraLix/src/LorraLix.csproj -nologo -v q
+dotnet build LorraLix/LorraLix.csproj -nologo -v q
 stubs/services.sh start
 export MONO_IOMAP=all
 if [ -n "$DISPLAY" ]; then
-    exec mono 001_LorraLix/src/bin/Debug/net48/LorraLix.exe
+    exec mono LorraLix/bin/Debug/net48/LorraLix.exe
 fi
-exec xvfb-run -a -s "-screen 0 1280x1024x24" mono 001_LorraLix/src/bin/Debug/net48/LorraLix.exe
+exec xvfb-run -a -s "-screen 0 1280x1024x24" mono LorraLix/bin/Debug/net48/LorraLix.exe

@@ -11,7 +11,7 @@ mkdir -p "$runner"
 cp -r "$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')/xunit.runner.console/2.9.3/tools/net472/." "$runner"
 # Mono reads the program's settings (its connection string) from the running exe's config file;
 # the tests use a database of their own.
-sed 's/Initial Catalog=lorralix;/Initial Catalog=lorralix_test;/' 001_LorraLix/src/App.config >"$runner/xunit.console.exe.config"
+sed 's/Initial Catalog=lorralix;/Initial Catalog=lorralix_test;/' LorraLix/App.config >"$runner/xunit.console.exe.config"
 status=0
 xvfb-run -a -s "-screen 0 1280x1024x24" mono "$runner/xunit.console.exe" \
     Tests/LorraLix.Tests/bin/Debug/net48/LorraLix.Tests.dll -parallel none -appdomains denied -xml .run/tests.xml || status=$?

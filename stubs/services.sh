@@ -11,7 +11,7 @@ RUN=$ROOT/.run
 DATA=$RUN/mariadb
 SOCK=$RUN/mariadb.sock
 PORT=${LORRALIX_TDS_PORT:-14333}
-SQL=$ROOT/001_LorraLix/src/App_Data/LorraLix.sql
+SQL=$ROOT/LorraLix/App_Data/LorraLix.sql
 PROJ=$ROOT/stubs/SqlServer
 DLL=$PROJ/bin/Release/net10.0/SqlServerStandIn.dll
 
