@@ -19,9 +19,9 @@ namespace Garririx
         {
             // Empty text counts as "0", so the text with the new key added still parses. Example:
             // "" and '5' give "05".
-            string nxt_tx = "0";
-            if (Convert.ToString(txt.Text) != "")
-                nxt_tx = txt.Text;
+            string currentText = "0";
+            if (txt.Text != "")
+                currentText = txt.Text;
 
             // Backspace is always let through, so the user can delete characters even at the
             // limit.
@@ -44,7 +44,7 @@ namespace Garririx
                     }
                     else
                     {
-                        decimal dtgg = Convert.ToDecimal(char.IsControl(e.KeyChar) ? nxt_tx : nxt_tx + e.KeyChar);
+                        Convert.ToDecimal(char.IsControl(e.KeyChar) ? currentText : currentText + e.KeyChar);
                         e.Handled = false;
                     }
 
@@ -58,9 +58,9 @@ namespace Garririx
 
         public static void AllowOnlyNumericWithLimit(TextBox txt, KeyPressEventArgs e, decimal limit)
         {
-            string nxt_tx = "0";
-            if (Convert.ToString(txt.Text) != "")
-                nxt_tx = txt.Text;
+            string currentText = "0";
+            if (txt.Text != "")
+                currentText = txt.Text;
 
             if (e.KeyChar == (char)Keys.Back)
             {
@@ -80,8 +80,8 @@ namespace Garririx
                         // The key is added to the end of the current text. The new value must stay
                         // below limit: with limit 100, "9" then '9' gives 99 and is accepted, and
                         // "10" then '0' gives 100 and is rejected.
-                        decimal dtgg = Convert.ToDecimal(char.IsControl(e.KeyChar) ? nxt_tx : nxt_tx + e.KeyChar);
-                        if (dtgg >= limit)
+                        decimal newValue = Convert.ToDecimal(char.IsControl(e.KeyChar) ? currentText : currentText + e.KeyChar);
+                        if (newValue >= limit)
                             e.Handled = true;
                         else
                             e.Handled = false;
@@ -96,9 +96,9 @@ namespace Garririx
 
         public static void AllowDecimal(TextBox txt, KeyPressEventArgs e)
         {
-            string nxt_tx = "0";
-            if (Convert.ToString(txt.Text) != "")
-                nxt_tx = txt.Text;
+            string currentText = "0";
+            if (txt.Text != "")
+                currentText = txt.Text;
 
             if (e.KeyChar == (char)Keys.Back)
             {
@@ -117,7 +117,7 @@ namespace Garririx
                     }
                     else
                     {
-                        decimal dtgg = Convert.ToDecimal(char.IsControl(e.KeyChar) ? nxt_tx : nxt_tx + e.KeyChar);
+                        Convert.ToDecimal(char.IsControl(e.KeyChar) ? currentText : currentText + e.KeyChar);
                         e.Handled = false;
                     }
                 }
@@ -130,10 +130,10 @@ namespace Garririx
 
         public static void AllowNumericWithLimit(TextBox txt, KeyPressEventArgs e, decimal limit)
         {
-            string nxt_tx = "0";
+            string currentText = "0";
 
-            if (Convert.ToString(txt.Text) != "")
-                nxt_tx = txt.Text;
+            if (txt.Text != "")
+                currentText = txt.Text;
 
             if (e.KeyChar == (char)Keys.Back)
             {
@@ -153,8 +153,8 @@ namespace Garririx
                     }
                     else
                     {
-                        decimal dtgg = Convert.ToDecimal(nxt_tx + e.KeyChar);
-                        if (dtgg >= limit)
+                        decimal newValue = Convert.ToDecimal(currentText + e.KeyChar);
+                        if (newValue >= limit)
                             e.Handled = true;
                         else
                             e.Handled = false;
@@ -171,9 +171,9 @@ namespace Garririx
 
         public static void IsStringwithSpace(TextBox txt, KeyPressEventArgs e)
         {
-            string nxt_tx = "0";
-            if (Convert.ToString(txt.Text) != "")
-                nxt_tx = txt.Text;
+            string currentText = "0";
+            if (txt.Text != "")
+                currentText = txt.Text;
 
             //Restricts all the special chaecters like "<>()#.$*^!? etc., expects - and '
 
@@ -201,9 +201,9 @@ namespace Garririx
 
         public static void IsStringwithSpaceBracket(TextBox txt, KeyPressEventArgs e)
         {
-            string nxt_tx = "0";
-            if (Convert.ToString(txt.Text) != "")
-                nxt_tx = txt.Text;
+            string currentText = "0";
+            if (txt.Text != "")
+                currentText = txt.Text;
 
             //Restricts all the special chaecters like "(#.$*^!? )etc., expects - and '
 
@@ -229,9 +229,9 @@ namespace Garririx
 
         public static void IsStringwithoutSpace(TextBox txt, KeyPressEventArgs e)
         {
-            string nxt_tx = "0";
-            if (Convert.ToString(txt.Text) != "")
-                nxt_tx = txt.Text;
+            string currentText = "0";
+            if (txt.Text != "")
+                currentText = txt.Text;
 
 
             //            keypress event for string without space
@@ -454,9 +454,7 @@ namespace Garririx
                 Second = Float % 10;
             }
 
-            string rst;
-            rst = "";
-            rst = NumericToWord(rupees);
+            string rst = NumericToWord(rupees);
             if (First == 0 && Second == 0)
             {
                 rst += " Only.";
