@@ -62,19 +62,18 @@ namespace LorraLix.BusinessLogicLayer {
         public static string NumberToWord(decimal num) {
             // Splitting on '.' assumes the current culture writes the decimal separator as a
             // point.
-            string No = System.Convert.ToString(num);
-            string[] No1 = No.Split('.');
-            long BeforeDecimal = System.Convert.ToInt64(No1[0]);
+            string Number = System.Convert.ToString(num);
+            string[] NumberParts = Number.Split('.');
+            long BeforeDecimal = System.Convert.ToInt64(NumberParts[0]);
             First = 0;
             Second = 0;
-            if (No1.Length > 1 && System.Convert.ToDecimal(No1[1]) != 0) {
+            if (NumberParts.Length > 1 && System.Convert.ToDecimal(NumberParts[1]) != 0) {
                 // The fraction's first two digits are spoken one by one, so 12.75 gives Twelve
                 // point Seven Five Only and 12.05 Twelve point Zero Five Only.
-                Float = System.Convert.ToInt64(No1[1].PadRight(2, '0').Substring(0, 2));
+                Float = System.Convert.ToInt64(NumberParts[1].PadRight(2, '0').Substring(0, 2));
                 First = Float / 10;
                 Second = Float % 10;
             }
-            word="";
             word = NumericToWord(BeforeDecimal);
             if (First == 0 && Second == 0) {
                 // A zero amount yields an empty string, since the units word for 0 is empty.
