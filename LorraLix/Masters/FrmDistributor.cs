@@ -14,7 +14,7 @@ namespace LorraLix.Masters
         App_Code.dsMasterTableAdapters.SpValidateForUpdateTableAdapter daSpValidateUpdate = new App_Code.dsMasterTableAdapters.SpValidateForUpdateTableAdapter();
         
         int iEmployeeId = FrmLogin.EmployeeId;
-        int dId = FrmViewDistributor.jDistributId;
+        int dId = FrmViewDistributor.iDistributorId;
 
         public static DateTime iDate;
         System.Data.DataTable dtBindData = new System.Data.DataTable();
@@ -46,7 +46,7 @@ namespace LorraLix.Masters
         }
 
         /// <summary>
-        /// Inserts when FrmViewDistributor.jDistributId is 0 and updates that id otherwise. A
+        /// Inserts when FrmViewDistributor.iDistributorId is 0 and updates that id otherwise. A
         /// duplicate-name check runs against the database before either write.
         /// </summary>
         protected void SaveData()
@@ -54,7 +54,7 @@ namespace LorraLix.Masters
             decimal dcResult = 0;
             decimal dcRecordCount = 0;
             decimal dcAccNo = 0;
-            int ivalue = 0;
+            int iIsPartner = 0;
 
             // Reset on every call so numbers from an earlier save never reach this one when a box
             // is now empty.
@@ -79,7 +79,7 @@ namespace LorraLix.Masters
                 // This static is shared with the view form. btnOpen_Click fills it from the chosen
                 // record and Clear sets it back to 0, so it alone decides between insert and
                 // update.
-                if (FrmViewDistributor.jDistributId == 0)
+                if (FrmViewDistributor.iDistributorId == 0)
                 {
                     // A nonzero count means the trimmed name is already on file, so nothing is
                     // written.
@@ -91,19 +91,19 @@ namespace LorraLix.Masters
                     }
                     else
                     {
-                        // If neither button is checked, ivalue stays 0, the same value as partner.
+                        // If neither button is checked, iIsPartner stays 0, the same value as partner.
                         if (rbPartner.Checked)
                         {
-                            ivalue = 0;
+                            iIsPartner = 0;
                         }
                         else if (rbProprietor.Checked)
                         {
-                            ivalue = 1;
+                            iIsPartner = 1;
                         }
                         // Passing 0 as the id asks the procedure for a new row. The update branch
                         // calls the same adapter with the existing id, so both argument lists must
                         // keep the same order.
-                        dcResult = Convert.ToDecimal(daSpDistributor.Fill(0, (txtName.Text.Trim()), (txtAddress.Text.Trim()), ivalue, (txtPartner.Text.Trim()), (txtResAdd.Text.Trim()), dcContactNoOff, dcContactNoResi, (txtTin.Text.Trim()), (txtCst.Text.Trim()), (txtArea.Text.Trim()), (txtTransport.Text.Trim()), (txtModeVehicle.Text.Trim()),
+                        dcResult = Convert.ToDecimal(daSpDistributor.Fill(0, (txtName.Text.Trim()), (txtAddress.Text.Trim()), iIsPartner, (txtPartner.Text.Trim()), (txtResAdd.Text.Trim()), dcContactNoOff, dcContactNoResi, (txtTin.Text.Trim()), (txtCst.Text.Trim()), (txtArea.Text.Trim()), (txtTransport.Text.Trim()), (txtModeVehicle.Text.Trim()),
                             (txtSalesMan.Text.Trim()), (txtBankerName.Text.Trim()),(txtBankAdd.Text.Trim()), (txtTypeAcc.Text.Trim()), dcAccNo, dtpDate.Value.Date, (txtPlace.Text.Trim()), iEmployeeId));
                             
                         lblError.Text = "Record saved successfully";
@@ -117,7 +117,7 @@ namespace LorraLix.Masters
                 {
                     // The id is passed so the record being edited does not count as its own
                     // duplicate.
-                    dcRecordCount = Convert.ToDecimal(daSpValidateUpdate.Fill("Distributors", txtName.Text.Trim(), (FrmViewDistributor.jDistributId)));
+                    dcRecordCount = Convert.ToDecimal(daSpValidateUpdate.Fill("Distributors", txtName.Text.Trim(), (FrmViewDistributor.iDistributorId)));
                     if (dcRecordCount!=0)
                     {
                         lblError.Text = "Record already exists";
@@ -127,13 +127,13 @@ namespace LorraLix.Masters
                     {
                         if (rbPartner.Checked)
                         {
-                            ivalue = 0;
+                            iIsPartner = 0;
                         }
                         else if (rbProprietor.Checked)
                         {
-                            ivalue = 1;
+                            iIsPartner = 1;
                         }
-                        dcResult = Convert.ToDecimal(daSpDistributor.Fill((FrmViewDistributor.jDistributId), txtName.Text.Trim(), txtAddress.Text.Trim(), ivalue, txtPartner.Text.Trim(), txtResAdd.Text.Trim(), dcContactNoOff, dcContactNoResi, txtTin.Text.Trim(), txtCst.Text.Trim(), txtArea.Text.Trim(), (txtTransport.Text.Trim()), (txtModeVehicle.Text.Trim()),
+                        dcResult = Convert.ToDecimal(daSpDistributor.Fill((FrmViewDistributor.iDistributorId), txtName.Text.Trim(), txtAddress.Text.Trim(), iIsPartner, txtPartner.Text.Trim(), txtResAdd.Text.Trim(), dcContactNoOff, dcContactNoResi, txtTin.Text.Trim(), txtCst.Text.Trim(), txtArea.Text.Trim(), (txtTransport.Text.Trim()), (txtModeVehicle.Text.Trim()),
                             (txtSalesMan.Text.Trim()), (txtBankerName.Text.Trim()), (txtBankAdd.Text.Trim()), (txtTypeAcc.Text.Trim()), dcAccNo, dtpDate.Value.Date, (txtPlace.Text.Trim()), iEmployeeId));
 
                         lblError.Text = "Record updated successfully";
@@ -174,7 +174,7 @@ namespace LorraLix.Masters
             txtPlace.Text = string.Empty;
             dtpDate.Value = System.DateTime.Now;
             // Without this reset, a save after clearing would overwrite the last opened record.
-            FrmViewDistributor.jDistributId = 0;
+            FrmViewDistributor.iDistributorId = 0;
             txtName.Focus();
          }
         
@@ -293,8 +293,8 @@ namespace LorraLix.Masters
                 objView.ShowDialog();
                 lblError.Text = "";
                 // Runs after the dialog closes and uses whatever id the view form left in
-                // jDistributId. If no row comes back, the fields keep their current values.
-                dtGetId = daGetDataById.GetDataById("Distributors", (FrmViewDistributor.jDistributId));
+                // iDistributorId. If no row comes back, the fields keep their current values.
+                dtGetId = daGetDataById.GetDataById("Distributors", (FrmViewDistributor.iDistributorId));
                 if (dtGetId.Rows.Count > 0)
                 {
                     txtName.Text = Convert.ToString(dtGetId.Rows[0]["FirmName"]);
@@ -319,7 +319,7 @@ namespace LorraLix.Masters
                     dtpDate.Value = DateTime.ParseExact(dtGetId.Rows[0]["Date"].ToString(), "dd/MM/yyyy", null);
                     txtPlace.Text = Convert.ToString(dtGetId.Rows[0]["Place"]);
                     // IsPartner 1 selects proprietor and 0 selects partner, the same mapping
-                    // SaveData uses for ivalue. Change both places together.
+                    // SaveData uses for iIsPartner. Change both places together.
                     if (Convert.ToInt32(dtGetId.Rows[0]["IsPartner"]) == 1)
                     {
                         rbProprietor.Checked = true;

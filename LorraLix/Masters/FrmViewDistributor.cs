@@ -4,12 +4,12 @@ using System.Windows.Forms;
 namespace LorraLix.Masters
 {
     /// <summary>
-    /// Lists the saved distributors. The chosen row's id goes into jDistributId, which
+    /// Lists the saved distributors. The chosen row's id goes into iDistributorId, which
     /// FrmDistributor loads after this dialog closes; closing without a choice leaves it as it was.
     /// </summary>
     public partial class FrmViewDistributor : Form
     {
-        public static int jDistributId;
+        public static int iDistributorId;
 
         App_Code.dsMasterTableAdapters.SpGetDataTableAdapter daSpGetData = new App_Code.dsMasterTableAdapters.SpGetDataTableAdapter();
 
@@ -32,7 +32,7 @@ namespace LorraLix.Masters
         {
             if (dgvDistributor.CurrentRow != null)
             {
-                jDistributId = Convert.ToInt32(dgvDistributor.CurrentRow.Cells["DistributorsId"].Value);
+                iDistributorId = Convert.ToInt32(dgvDistributor.CurrentRow.Cells["DistributorsId"].Value);
                 Close();
             }
         }

@@ -15,7 +15,7 @@ namespace LorraLix.Tests
         public DistributorTests()
         {
             Db.Reset();
-            FrmViewDistributor.jDistributId = 0;
+            FrmViewDistributor.iDistributorId = 0;
             FrmMain main = Ui.LogIn();
             Ui.Call(main, "mnuDistributor_Click");
             form = Ui.Open<FrmDistributor>();
@@ -88,7 +88,7 @@ namespace LorraLix.Tests
             Assert.Equal("Record updated successfully", Message);
             row = Db.Query("SELECT FirmAddress, IsPartner, ModifiedBy, COUNT(*) FROM tblDistributor").Rows[0];
             Assert.Equal(new object[] { "14 Market Street", 0, (decimal)FrmLogin.EmployeeId, 1L }, row.ItemArray);
-            Assert.Equal(0, FrmViewDistributor.jDistributId);
+            Assert.Equal(0, FrmViewDistributor.iDistributorId);
         }
 
         [Fact]
@@ -113,7 +113,7 @@ namespace LorraLix.Tests
 
             Ui.Call(form, "btnClear_Click");
             Assert.Equal(new[] { "", "", "", "" }, new[] { Box("txtName").Text, Box("txtAddress").Text, Box("txtAccNo").Text, Message });
-            Assert.Equal(0, FrmViewDistributor.jDistributId);
+            Assert.Equal(0, FrmViewDistributor.iDistributorId);
         }
 
         [Fact]
