@@ -70,7 +70,7 @@ namespace LorraLix.App_Code
             }
             catch (Exception e)
             {
-                throw new sqlException(e.Message.ToString());
+                throw new sqlException(e.Message);
             }
             finally
             {
@@ -125,7 +125,7 @@ namespace LorraLix.App_Code
             }
             catch (Exception e)
             {
-                throw new sqlException(e.Message.ToString());
+                throw new sqlException(e.Message);
             }
             finally
             {
@@ -180,7 +180,7 @@ namespace LorraLix.App_Code
             {
                 // The new exception carries only the message, not the original type or stack
                 // trace.
-                throw new sqlException(e.Message.ToString());
+                throw new sqlException(e.Message);
             }
             finally
             {
@@ -236,7 +236,7 @@ namespace LorraLix.App_Code
             }
             catch (Exception e)
             {
-                throw new sqlException(e.Message.ToString());
+                throw new sqlException(e.Message);
             }
             finally
             {
@@ -321,7 +321,7 @@ namespace LorraLix.App_Code
             }
             catch (Exception e)
             {
-                throw new sqlException(e.Message.ToString());
+                throw new sqlException(e.Message);
             }
             finally
             {
@@ -347,7 +347,7 @@ namespace LorraLix.App_Code
             SqlCommand cmd = new SqlCommand();
 
             bool mustCloseConnection = false;
-            PrepareCommand(cmd, connection, (SqlTransaction)null, commandType, commandText, commandParameters, out mustCloseConnection);
+            PrepareCommand(cmd, connection, null, commandType, commandText, commandParameters, out mustCloseConnection);
 
             int retval = cmd.ExecuteNonQuery();
 
@@ -464,7 +464,7 @@ namespace LorraLix.App_Code
             }
             catch (Exception e)
             {
-                throw new sqlException(e.Message.ToString());
+                throw new sqlException(e.Message);
             }
             finally
             {
@@ -503,8 +503,6 @@ namespace LorraLix.App_Code
             DataTable dtRecord = new DataTable();
             try
             {
-
-                dtRecord = new DataTable();
                 // The adapter's command stays CommandType.Text, so SPName runs as a batch. A bare
                 // procedure name works as the first statement of the batch, and so does a full
                 // query string.
@@ -513,7 +511,7 @@ namespace LorraLix.App_Code
             }
             catch (Exception e)
             {
-                throw new sqlException(e.Message.ToString());
+                throw new sqlException(e.Message);
             }
             finally
             {
@@ -569,7 +567,7 @@ namespace LorraLix.App_Code
             }
             catch (Exception e)
             {
-                throw new System.Exception(e.Message.ToString());
+                throw new System.Exception(e.Message);
             }
             finally
             {
@@ -621,7 +619,7 @@ namespace LorraLix.App_Code
             }
             catch (Exception e)
             {
-                throw new System.Exception(e.Message.ToString());
+                throw new System.Exception(e.Message);
             }
             finally
             {
@@ -699,7 +697,7 @@ namespace LorraLix.App_Code
             }
             catch (Exception e)
             {
-                throw new System.Exception(e.Message.ToString());
+                throw new System.Exception(e.Message);
             }
             finally
             {
@@ -757,7 +755,7 @@ namespace LorraLix.App_Code
             }
             catch (Exception e)
             {
-                throw new System.Exception(e.Message.ToString());
+                throw new System.Exception(e.Message);
             }
             finally
             {
@@ -808,7 +806,7 @@ namespace LorraLix.App_Code
             }
             catch (Exception e)
             {
-                throw new System.Exception(e.Message.ToString());
+                throw new System.Exception(e.Message);
             }
             finally
             {
@@ -887,7 +885,7 @@ namespace LorraLix.App_Code
             }
             catch (Exception e)
             {
-                throw new System.Exception(e.Message.ToString());
+                throw new System.Exception(e.Message);
             }
             finally
             {

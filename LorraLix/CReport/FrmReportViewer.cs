@@ -29,7 +29,7 @@ namespace LorraLix.CReport
             }
             catch (Exception err)
             {
-                MessageBox.Show(err.Message.ToString());
+                MessageBox.Show(err.Message);
             }
         }
     }

@@ -192,7 +192,7 @@ namespace LorraLix.Masters
             catch (Exception err)
             {
                 
-                MessageBox.Show(err.Message.ToString());
+                MessageBox.Show(err.Message);
  
             }
            
@@ -214,7 +214,7 @@ namespace LorraLix.Masters
             catch (Exception err)
             {
 
-                MessageBox.Show(err.Message.ToString());
+                MessageBox.Show(err.Message);
 
             }
         }
@@ -230,7 +230,7 @@ namespace LorraLix.Masters
             catch (Exception err)
             {
 
-                MessageBox.Show(err.Message.ToString());
+                MessageBox.Show(err.Message);
 
             }
            
@@ -246,7 +246,7 @@ namespace LorraLix.Masters
             catch (Exception err)
             {
 
-                MessageBox.Show(err.Message.ToString());
+                MessageBox.Show(err.Message);
 
             }
         }
@@ -260,7 +260,7 @@ namespace LorraLix.Masters
             catch (Exception err)
             {
 
-                MessageBox.Show(err.Message.ToString());
+                MessageBox.Show(err.Message);
 
             }
         }
@@ -277,7 +277,7 @@ namespace LorraLix.Masters
             catch (Exception err)
             {
 
-                MessageBox.Show(err.Message.ToString());
+                MessageBox.Show(err.Message);
 
             }
         }
@@ -335,7 +335,7 @@ namespace LorraLix.Masters
             catch (Exception err)
             {
 
-                MessageBox.Show(err.Message.ToString());
+                MessageBox.Show(err.Message);
 
             }
         }
@@ -349,7 +349,7 @@ namespace LorraLix.Masters
             catch (Exception err)
             {
 
-                MessageBox.Show(err.Message.ToString());
+                MessageBox.Show(err.Message);
 
             }
         }
@@ -365,7 +365,7 @@ namespace LorraLix.Masters
             catch (Exception err)
             {
 
-                MessageBox.Show(err.Message.ToString());
+                MessageBox.Show(err.Message);
 
             }
         }
