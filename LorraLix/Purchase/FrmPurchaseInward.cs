@@ -303,7 +303,7 @@ namespace LorraLix.Purchase
         private void Updation()
         {
             decimal dcBalQty = 0;
-            int iDBStock = 0, idbItemId = 0, iDBStockId = 0, iDBItem = 0;
+            int iDBStock = 0, iDBStockId = 0, iDBItem = 0;
             decimal dcQtyReceived = 0, dcTotalInward = 0;
                 if (dgvPurchaseInward.Rows.Count >= 1)
                 {
@@ -318,16 +318,16 @@ namespace LorraLix.Purchase
                         for (int j = 0; j < dtQty.Rows.Count; j++)
                         {
                             dtQtyMaintain = daGetDataById1.GetDataById("StockMaintainance", Convert.ToInt32(dtQty.Rows[j]["ItemId"]));
-                            idbItemId = Convert.ToInt32(dtQtyMaintain.Rows[0][0]);
+                            iDBStockId = Convert.ToInt32(dtQtyMaintain.Rows[0][0]);
                             dcQtyReceived = Convert.ToDecimal(dtQty.Rows[j]["Qty"]);
-                            iDBStock = Convert.ToInt32(dtQtyMaintain.Rows[0]["ItemId"]);
+                            iDBItem = Convert.ToInt32(dtQtyMaintain.Rows[0]["ItemId"]);
                             decimal BalQty = Convert.ToDecimal(dtQtyMaintain.Rows[0]["BalQty"]);
                             // Example: BalQty 50, InwardQty 80 and a saved line of 10 become 40
                             // and 70; re-adding 12 in the loop below gives 52 and 82.
                             dcBalQty = BalQty - dcQtyReceived;
                             decimal Totalinward = Convert.ToDecimal(dtQtyMaintain.Rows[0]["InwardQty"]);
                             dcTotalInward = Totalinward - dcQtyReceived;
-                            daSpstock.Fill(idbItemId,iDBStock,dcTotalInward,dcBalQty,Convert.ToDecimal(dtQtyMaintain.Rows[0]["OutwardQty"]));
+                            daSpstock.Fill(iDBStockId,iDBItem,dcTotalInward,dcBalQty,Convert.ToDecimal(dtQtyMaintain.Rows[0]["OutwardQty"]));
                         }
 
                         // Mode 1 with empty values is called once per header before every grid row
@@ -401,7 +401,7 @@ namespace LorraLix.Purchase
                 dtViewPurchaseInward = daGetDataById.GetDataById("PurchaseInward", iPurchaseInwardId);
                 dtpPurchaseInward.Value = Convert.ToDateTime(dtViewPurchaseInward.Rows[0]["InwardDate"].ToString());
                 cmbVendor.SelectedValue = Convert.ToInt32(dtViewPurchaseInward.Rows[0]["VendorId"].ToString());
-                lblPurchaseDisplay.Text = Convert.ToString(dtViewPurchaseInward.Rows[0]["PurchaseInwardNo"].ToString());
+                lblPurchaseDisplay.Text = dtViewPurchaseInward.Rows[0]["PurchaseInwardNo"].ToString();
                 dtViewPurchaseInwardDetails = daGetDataById.GetDataById("PurchaseInwardDetails", iPurchaseInwardId);
                 if (dgvPurchaseInward.Rows.Count > 0)
                 {
@@ -461,7 +461,6 @@ namespace LorraLix.Purchase
         private void dgvPurchaseInward_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
             DataRow[] DR;
-            int iRow;
 
            
             try
@@ -520,13 +519,12 @@ namespace LorraLix.Purchase
                             dgvPurchaseInward.Rows[getrowindex].Cells["BarCodeNo"].Value = DR[0]["BarCodeNo"].ToString();
                             dgvPurchaseInward.Rows[getrowindex].Cells["ItemCode"].Tag = DR[0]["ItemId"].ToString();
                             dgvPurchaseInward.Rows[getrowindex].Cells["ItemName"].Value = DR[0]["ItemName"].ToString();
-                            iRow = getrowindex + 1;
                             // Locks the lookup columns on the edited row once an item has been
                             // resolved, so only the quantity can still change.
-                            dgvPurchaseInward.Rows[iRow - 1].Cells["ItemName"].ReadOnly = true;
-                            dgvPurchaseInward.Rows[iRow - 1].Cells["BarCodeNo"].ReadOnly = true;
-                            dgvPurchaseInward.Rows[iRow - 1].Cells["ItemCode"].ReadOnly = true;
-                            dgvPurchaseInward.Rows[iRow - 1].Cells["Qty"].Selected = true;
+                            dgvPurchaseInward.Rows[getrowindex].Cells["ItemName"].ReadOnly = true;
+                            dgvPurchaseInward.Rows[getrowindex].Cells["BarCodeNo"].ReadOnly = true;
+                            dgvPurchaseInward.Rows[getrowindex].Cells["ItemCode"].ReadOnly = true;
+                            dgvPurchaseInward.Rows[getrowindex].Cells["Qty"].Selected = true;
                         }
                         else dgvPurchaseInward.Rows.RemoveAt(getrowindex);
                     }
@@ -628,7 +626,6 @@ namespace LorraLix.Purchase
                     // Replaces any code or name suggestions on the shared editing control so they
                     // do not appear in the Qty cell.
                     txtTemp.AutoCompleteCustomSource = new AutoCompleteStringCollection();
-                    DataGridViewTextBoxEditingControl tb = (DataGridViewTextBoxEditingControl)e.Control;
                     e.Control.KeyPress -= new KeyPressEventHandler(dataGridViewTextBox_KeyPress);
                     e.Control.KeyPress += new KeyPressEventHandler(dataGridViewTextBox_KeyPress);
                 }
