@@ -54,16 +54,15 @@ namespace LorraLix.CReport {
         }
         
         public virtual ReportDocument CreateReport() {
-            rptPurchaseInward rptH = new rptPurchaseInward();
+            rptPurchaseInward rpt = new rptPurchaseInward();
             // The new report takes this component's site, so it sits in the same container.
-            rptH.Site = this.Site;
-            return rptH;
+            rpt.Site = this.Site;
+            return rpt;
         }
         
         public virtual string GetCustomizedCacheKey(RequestContext request) {
             // Null means no custom cache key is supplied.
-            string key = null;
-            return key;
+            return null;
         }
     }
 }
