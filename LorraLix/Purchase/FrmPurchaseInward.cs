@@ -467,9 +467,7 @@ namespace LorraLix.Purchase
             {
                 
                 getrowindex = e.RowIndex;
-                // Column indexes follow the designer order: 2 is BarCodeNo, 3 is ItemCode, 4 is
-                // ItemName and 5 is Qty.
-                if (e.ColumnIndex == 3)
+                if (e.ColumnIndex == ItemCode.Index)
                 {
                     if (dgvPurchaseInward.Rows[e.RowIndex].Cells["ItemCode"].Value != null)
                     {
@@ -489,7 +487,7 @@ namespace LorraLix.Purchase
                             dgvPurchaseInward.Rows[getrowindex].Cells["UOM"].Value = DR[0]["UOM"].ToString();
                             dgvPurchaseInward.Rows[getrowindex].Cells["BarCodeNo"].Value = DR[0]["BarCodeNo"].ToString();
                             dgvPurchaseInward.ClearSelection();
-                            dgvPurchaseInward.CurrentRow.Cells[5].Selected = true;
+                            dgvPurchaseInward.CurrentRow.Cells["Qty"].Selected = true;
                         }
                         else
                         {
@@ -500,7 +498,7 @@ namespace LorraLix.Purchase
                     }
                 }
                   
-                else if (e.ColumnIndex == 4)
+                else if (e.ColumnIndex == ItemName.Index)
                 {
                     if (dgvPurchaseInward.Rows[e.RowIndex].Cells["ItemName"].Value != null)
                     {
@@ -529,7 +527,7 @@ namespace LorraLix.Purchase
                         else dgvPurchaseInward.Rows.RemoveAt(getrowindex);
                     }
                 }
-                else if (e.ColumnIndex == 2)
+                else if (e.ColumnIndex == BarCodeNo.Index)
                 {
                     if (dgvPurchaseInward.Rows[e.RowIndex].Cells["BarCodeNo"].Value != null)
                     {
@@ -584,7 +582,7 @@ namespace LorraLix.Purchase
 
                 // Autocomplete is offered only while the code or name cell is still empty; a
                 // filled cell is made read-only so a resolved item cannot be retyped.
-                if (iCurrentCol == 3)
+                if (iCurrentCol == ItemCode.Index)
                 {
                     TextBox txtCode;
                     txtCode = e.Control as TextBox;
@@ -601,7 +599,7 @@ namespace LorraLix.Purchase
                         dgvPurchaseInward.CurrentCell.ReadOnly = true;
                     }
                 }
-                else if (iCurrentCol == 4)
+                else if (iCurrentCol == ItemName.Index)
                 {
                     TextBox txtName;
                     txtName = e.Control as TextBox;
@@ -618,7 +616,7 @@ namespace LorraLix.Purchase
                         dgvPurchaseInward.CurrentCell.ReadOnly = true;
                     }
                 }
-                else if (iCurrentCol == 5)
+                else if (iCurrentCol == Qty.Index)
                 {
                     TextBox txtTemp;
 
